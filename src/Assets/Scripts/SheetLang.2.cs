@@ -1,7 +1,7 @@
 using System.Collections;
 using UnityEngine;
-using UnityEngine.UI;
 using ItalyTypes;
+using DataTypes;
 
 namespace ItalyTypes {
 	public partial class SheetLang : IEnumerable {

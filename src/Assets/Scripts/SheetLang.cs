@@ -6,7 +6,6 @@ namespace DataTypes
 public partial class SheetLang : IEnumerable
 {
 
-    private Lang[] _rows;
 
     public Lang chocolatte
     {

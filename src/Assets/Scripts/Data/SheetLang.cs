@@ -3,8 +3,25 @@ using System.Collections.Generic;
 using UnityEngine;
 
 namespace DataTypes {
+public class Lang {
+	public string id;
+	public string _value;
+	public string en;
+	public string fr;
+	public string de;
+	public string nl;
+	public Lang() {}
+	public Lang(string id, string _value, string en, string fr, string de, string nl) {
+		this.id = id;
+		this._value = _value;
+		this.en = en;
+		this.fr = fr;
+		this.de = de;
+		this.nl = nl;
+	}
+}
+
 public partial class SheetLang: IEnumerable {
-	Lang[] _rows;
 	public Lang puzzle_5_word_522 {
 		get {
 			return _rows[1232];
@@ -1394,6 +1411,10 @@ public partial class SheetLang: IEnumerable {
 		get {
 			return _rows[1509];
 		}
+	}
+
+	public IEnumerator GetEnumerator() {
+		return new SheetEnumerator(this);
 	}
 
 	class SheetEnumerator : IEnumerator {

@@ -8,7 +8,6 @@ namespace DataTypes
 	{
 			
 	
-		private Lang[] _rows;
 		
 		public Lang bottle_opener {
 			get { return this._rows[428]; }
