@@ -1,6 +1,5 @@
 using System.Collections;
 using UnityEngine;
-using ItalyTypes;
 using DataTypes;
 
 namespace ItalyTypes {
